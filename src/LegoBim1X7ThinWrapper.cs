@@ -5,6 +5,8 @@ namespace Varwin.Types.LegoBim1X7Thin_7e8fd2f975c24a448f1dbe1a878f36aa
 {
     public partial class LegoBim1X7ThinWrapper : Varwin.Wrapper
     {
+        public LegoBim1X7Thin LegoBim1X7Thin_0;
+
         public LegoBim1X7ThinWrapper(GameObject gameObject) : base(gameObject)
         {
             VarwinObjectDescriptor = gameObject.GetComponent<VarwinObjectDescriptor>();
